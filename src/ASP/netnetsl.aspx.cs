@@ -124,15 +124,7 @@ namespace ASP
         [System.Diagnostics.DebuggerNonUserCode()]
         private System.Web.UI.HtmlControls.HtmlMeta @__BuildControl__control4() {
             System.Web.UI.HtmlControls.HtmlMeta @__ctrl;
-            // When a WebObjectActivator is registered, the control comes from it, so dependency
-            // injection can supply or wrap it. Otherwise it is created directly. The same pattern
-            // repeats for every server control.
-            if ((System.Web.HttpRuntime.WebObjectActivator != null)) {
-                @__ctrl = ((System.Web.UI.HtmlControls.HtmlMeta)(System.Web.HttpRuntime.WebObjectActivator.GetService(typeof(System.Web.UI.HtmlControls.HtmlMeta))));
-            }
-            else {
-                @__ctrl = new System.Web.UI.HtmlControls.HtmlMeta();
-            }
+            @__ctrl = new System.Web.UI.HtmlControls.HtmlMeta();
             ((System.Web.UI.IAttributeAccessor)(@__ctrl)).SetAttribute("http-equiv", "X-UA-Compatible");
             // This asks Internet Explorer to use its newest document mode. The surrounding comment
             // markers keep the tag from taking effect in the rendered head.
@@ -213,12 +205,7 @@ namespace ASP
         [System.Diagnostics.DebuggerNonUserCode()]
         private System.Web.UI.HtmlControls.HtmlTitle @__BuildControl__control6() {
             System.Web.UI.HtmlControls.HtmlTitle @__ctrl;
-            if ((System.Web.HttpRuntime.WebObjectActivator != null)) {
-                @__ctrl = ((System.Web.UI.HtmlControls.HtmlTitle)(System.Web.HttpRuntime.WebObjectActivator.GetService(typeof(System.Web.UI.HtmlControls.HtmlTitle))));
-            }
-            else {
-                @__ctrl = new System.Web.UI.HtmlControls.HtmlTitle();
-            }
+            @__ctrl = new System.Web.UI.HtmlControls.HtmlTitle();
             // The title text is added as a parsed child rather than set through a property, so it
             // renders inside the title element.
             System.Web.UI.LiteralControl @__ctrl4 = this.@__BuildControl__control7();
@@ -536,12 +523,7 @@ namespace ASP
         [System.Diagnostics.DebuggerNonUserCode()]
         private System.Web.UI.HtmlControls.HtmlInputHidden @__BuildControlProductBrandName_Vers() {
             System.Web.UI.HtmlControls.HtmlInputHidden @__ctrl;
-            if ((System.Web.HttpRuntime.WebObjectActivator != null)) {
-                @__ctrl = ((System.Web.UI.HtmlControls.HtmlInputHidden)(System.Web.HttpRuntime.WebObjectActivator.GetService(typeof(System.Web.UI.HtmlControls.HtmlInputHidden))));
-            }
-            else {
-                @__ctrl = new System.Web.UI.HtmlControls.HtmlInputHidden();
-            }
+            @__ctrl = new System.Web.UI.HtmlControls.HtmlInputHidden();
             this.ProductBrandName_Vers = @__ctrl;
             // The ID must match the ProductBrandName_Vers field and any client script that reads
             // the field by id.
@@ -575,12 +557,7 @@ namespace ASP
         [System.Diagnostics.DebuggerNonUserCode()]
         private System.Web.UI.HtmlControls.HtmlForm @__BuildControlform1() {
             System.Web.UI.HtmlControls.HtmlForm @__ctrl;
-            if ((System.Web.HttpRuntime.WebObjectActivator != null)) {
-                @__ctrl = ((System.Web.UI.HtmlControls.HtmlForm)(System.Web.HttpRuntime.WebObjectActivator.GetService(typeof(System.Web.UI.HtmlControls.HtmlForm))));
-            }
-            else {
-                @__ctrl = new System.Web.UI.HtmlControls.HtmlForm();
-            }
+            @__ctrl = new System.Web.UI.HtmlControls.HtmlForm();
             this.form1 = @__ctrl;
             @__ctrl.ID = "form1";
             ((System.Web.UI.IAttributeAccessor)(@__ctrl)).SetAttribute("style", "height: 100%");
@@ -752,12 +729,7 @@ namespace ASP
         [System.Diagnostics.DebuggerNonUserCode()]
         private System.Web.UI.WebControls.Literal @__BuildControllblCheckPopUpAllowed() {
             System.Web.UI.WebControls.Literal @__ctrl;
-            if ((System.Web.HttpRuntime.WebObjectActivator != null)) {
-                @__ctrl = ((System.Web.UI.WebControls.Literal)(System.Web.HttpRuntime.WebObjectActivator.GetService(typeof(System.Web.UI.WebControls.Literal))));
-            }
-            else {
-                @__ctrl = new System.Web.UI.WebControls.Literal();
-            }
+            @__ctrl = new System.Web.UI.WebControls.Literal();
             this.lblCheckPopUpAllowed = @__ctrl;
             @__ctrl.ID = "lblCheckPopUpAllowed";
             // This script calls OpenNetNetSLWindow, which is defined in the head script. It works
