@@ -59,7 +59,8 @@ namespace NetNetSL.Tests
                 File.Copy(Path.Combine(Root, file), Path.Combine(site, file));
             foreach (var file in Directory.GetFiles(Path.Combine(Root, "bin")))
                 File.Copy(file, Path.Combine(site, "bin", Path.GetFileName(file)));
-            File.Copy(typeof(SiteHost).Assembly.Location, Path.Combine(site, "bin", Path.GetFileName(typeof(SiteHost).Assembly.Location)));
+            string hostAssembly = typeof(SiteHost).Assembly.Location;
+            File.Copy(hostAssembly, Path.Combine(site, "bin", Path.GetFileName(hostAssembly)));
             return site;
         }
 
