@@ -420,7 +420,7 @@ namespace ASP
 
         function InitializeComm() {
             //window.frames.fraSLCommunicator.CommunicatorPageInit(MultiOC,OcToken, GroupId, UserId, MISPassword, OCInteractiveIPAddress, OCInteractivePort, OCBroadCastIPAddress, OCBroadCastPort, PolicyIPAddress, PolicyPort, BroadCastPolicyIPAddress, BroadCastPolicyPort, IsProxy, IsActiveX, ProxyIP, ProxyPort, ProxyUserId, ProxyPassword);
-            if (window.frames[0].CommunicatorPageInit != 'undefined') {
+            if (typeof window.frames[0].CommunicatorPageInit != 'undefined') {
                 window.frames[0].CommunicatorPageInit(MultiOC, OcToken, GroupId, UserId, MISPassword, OCInteractiveIPAddress, OCInteractivePort, OCBroadCastIPAddress, OCBroadCastPort, PolicyIPAddress, PolicyPort, BroadCastPolicyIPAddress, BroadCastPolicyPort, IsProxy, IsActiveX, ProxyIP, ProxyPort, ProxyUserId, ProxyPassword);
             }
             else {
@@ -438,7 +438,7 @@ namespace ASP
         }
 
         function SendSocketResponseToSL(sResponse) {
-            objSLObject.Content.SLApp.SendResponseToSL(strResponse);
+            document.getElementById(""SLControl"").Content.SLApp.SendResponseToSL(sResponse);
         }
 
         $(document).ready(function () {

@@ -1,4 +1,5 @@
 using System;
+using System.Diagnostics;
 using System.IO;
 using System.Runtime.CompilerServices;
 using System.Web;
@@ -103,6 +104,26 @@ namespace NetNetSL.Tests
             Assert.Matches(@"<title>\s*Trading\s*</title>", response);
             Assert.Contains("id=\"ProductBrandName_Vers\" type=\"hidden\" value=\"Silverlight\"", response);
             Assert.Contains(markup.Substring(0, 395) + "\r\n          <param name=\"source\" value=\"ClientBin/Login.xap?ignore=" + lastWrite + "\" />" + markup.Substring(395), response);
+        }
+
+        // The page's script runs in headless Chromium; the Silverlight plugin is not here, so the probe
+        // gives the plugin's object element the content that the plugin would expose.
+        [Fact]
+        public void BehindLicenceScriptForwardsSocketResponseToSilverlight()
+        {
+            string site = CopySite();
+            string page = Path.Combine(site, "page.html");
+            File.WriteAllText(page, HostBehindLicence(site).Get("NetNetSL.aspx") + "<script>document.getElementById('SLControl').Content = "
+                + "{ SLApp: { SendResponseToSL: function (r) { document.title = 'SL ' + r; } } }; SendSocketResponseToSL('tick');</script>");
+            var start = new ProcessStartInfo("chromium", "--headless --no-sandbox --disable-gpu --disable-quic --no-first-run --disable-background-networking "
+                + "--disable-component-update --disable-sync --user-data-dir=" + Path.Combine(site, "browser") + " --dump-dom file://" + page)
+            { UseShellExecute = false, RedirectStandardOutput = true };
+
+            string dom;
+            using (Process browser = Process.Start(start))
+                dom = browser.StandardOutput.ReadToEnd();
+
+            Assert.Contains("<title>SL tick</title>", dom);
         }
 
         [Fact]
