@@ -582,7 +582,6 @@ namespace ASP
         private void @__Renderform1(System.Web.UI.HtmlTextWriter @__w, System.Web.UI.Control parameterContainer) {
             string IISAppPath;
             string sPath;
-            string Path;
             System.DateTime oLastModified;
             object[] parameters = new object[1];
             parameters[0] = @__w;
@@ -670,11 +669,10 @@ namespace ASP
                 // the package must sit in ClientBin under the same folder as this page.
                 IISAppPath = System.Web.HttpContext.Current.Server.MapPath("");
                 sPath = (IISAppPath + ("\\" + silverLightpackageApplicationCode));
-                Path = sPath;
                 // GetLastWriteTime does not throw when the file is missing; it returns a fixed
                 // default date. The URL then stays constant and cache busting silently stops, with
                 // no error shown.
-                oLastModified = System.IO.File.GetLastWriteTime(Path);
+                oLastModified = System.IO.File.GetLastWriteTime(sPath);
                 // The DateTime is turned into text with the current culture's format and goes into
                 // the URL unescaped. The same file time can therefore yield different query
                 // strings under different cultures.
